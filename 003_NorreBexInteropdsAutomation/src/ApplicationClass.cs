@@ -289,5 +289,23 @@ namespace NorreBex.Interop.dsAutomation
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(75)]
         public virtual extern long GetHWND64();
+        public virtual extern event _IApplicationEvents_FileNewNotifyEventHandler FileNewNotify;
+        public virtual extern event _IApplicationEvents_FileOpenPreNotifyEventHandler FileOpenPreNotify;
+        public virtual extern event _IApplicationEvents_FileOpenPostNotifyEventHandler FileOpenPostNotify;
+        public virtual extern event _IApplicationEvents_DestroyNotifyEventHandler DestroyNotify;
+        public virtual extern event _IApplicationEvents_ActiveDocumentChangedNotifyEventHandler ActiveDocumentChangedNotify;
+        public virtual extern event _IApplicationEvents_CommandPreNotifyEventHandler CommandPreNotify;
+        public virtual extern event _IApplicationEvents_CommandPostNotifyEventHandler CommandPostNotify;
+        public virtual extern event _IApplicationEvents_CommandCancelNotifyEventHandler CommandCancelNotify;
+        public virtual extern event _IApplicationEvents_ApplicationOptionBoolChangeNotifyEventHandler ApplicationOptionBoolChangeNotify;
+        public virtual extern event _IApplicationEvents_ApplicationOptionInt16ChangeNotifyEventHandler ApplicationOptionInt16ChangeNotify;
+        public virtual extern event _IApplicationEvents_ApplicationOptionInt32ChangeNotifyEventHandler ApplicationOptionInt32ChangeNotify;
+        public virtual extern event _IApplicationEvents_ApplicationOptionDoubleChangeNotifyEventHandler ApplicationOptionDoubleChangeNotify;
+        public virtual extern event _IApplicationEvents_ApplicationOptionStringChangeNotifyEventHandler ApplicationOptionStringChangeNotify;
+        public virtual extern event _IApplicationEvents_OnIdleNotifyEventHandler OnIdleNotify;
+        public virtual extern event _IApplicationEvents_PrintPreNotifyEventHandler PrintPreNotify;
+        public virtual extern event _IApplicationEvents_PrintPostNotifyEventHandler PrintPostNotify;
+        public virtual extern event _IApplicationEvents_CurrentProfileResetPreNotifyEventHandler CurrentProfileResetPreNotify;
+        public virtual extern event _IApplicationEvents_CurrentProfileResetPostNotifyEventHandler CurrentProfileResetPostNotify;
     }
 }

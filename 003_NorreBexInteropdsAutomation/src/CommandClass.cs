@@ -21,5 +21,6 @@ namespace NorreBex.Interop.dsAutomation
 
         [DispId(4)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetGlobalName();
+        public virtual extern event _ICommandEvents_ExecuteNotifyEventHandler ExecuteNotify;
     }
 }

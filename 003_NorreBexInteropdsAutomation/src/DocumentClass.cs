@@ -401,5 +401,26 @@ namespace NorreBex.Interop.dsAutomation {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(83)]
         public virtual extern void SetDirty();
+        public virtual extern event _IDocumentEvents_DestroyNotifyEventHandler DestroyNotify;
+        public virtual extern event _IDocumentEvents_FileSavePreNotifyEventHandler FileSavePreNotify;
+        public virtual extern event _IDocumentEvents_FileSavePostNotifyEventHandler FileSavePostNotify;
+        public virtual extern event _IDocumentEvents_ModifyNotifyEventHandler ModifyNotify;
+        public virtual extern event _IDocumentEvents_ObjectModifyNotifyEventHandler ObjectModifyNotify;
+        public virtual extern event _IDocumentEvents_ObjectEraseNotifyEventHandler ObjectEraseNotify;
+        public virtual extern event _IDocumentEvents_ObjectAppendNotifyEventHandler ObjectAppendNotify;
+        public virtual extern event _IDocumentEvents_CommandOptionInt8ChangeNotifyEventHandler CommandOptionInt8ChangeNotify;
+        public virtual extern event _IDocumentEvents_CommandOptionInt16ChangeNotifyEventHandler CommandOptionInt16ChangeNotify;
+        public virtual extern event _IDocumentEvents_CommandOptionInt32ChangeNotifyEventHandler CommandOptionInt32ChangeNotify;
+        public virtual extern event _IDocumentEvents_CommandOptionBoolChangeNotifyEventHandler CommandOptionBoolChangeNotify;
+        public virtual extern event _IDocumentEvents_CommandOptionStringChangeNotifyEventHandler CommandOptionStringChangeNotify;
+        public virtual extern event _IDocumentEvents_CommandOptionPoint2DChangeNotifyEventHandler CommandOptionPoint2DChangeNotify;
+        public virtual extern event _IDocumentEvents_CommandOptionPoint3DChangeNotifyEventHandler CommandOptionPoint3DChangeNotify;
+        public virtual extern event _IDocumentEvents_ActiveSheetChangeNotifyEventHandler ActiveSheetChangeNotify;
+        public virtual extern event _IDocumentEvents_CommandOptionDoubleChangeNotifyEventHandler CommandOptionDoubleChangeNotify;
+        public virtual extern event _IDocumentEvents_DestroyPreNotifyEventHandler DestroyPreNotify;
+        public virtual extern event _IDocumentEvents_FileSavePostNotify2EventHandler FileSavePostNotify2;
+        public virtual extern event _IDocumentEvents_FileXRefNotificationEventHandler FileXRefNotification;
+        public virtual extern event _IDocumentEvents_DragNotifyEventHandler DragNotify;
+        public virtual extern event _IDocumentEvents_DropNotifyEventHandler DropNotify;
     }
 }

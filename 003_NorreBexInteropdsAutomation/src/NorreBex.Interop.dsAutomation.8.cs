@@ -291,6 +291,7 @@ namespace NorreBex.Interop.dsAutomation {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(5)]
         public virtual extern void SetReturnValue([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] NorreBex.Interop.dsAutomation.LispParameter Value);
+        public virtual extern event _ILispFunctionEvents_ExecuteFunctionNotifyEventHandler ExecuteFunctionNotify;
     }
 }
 namespace NorreBex.Interop.dsAutomation {

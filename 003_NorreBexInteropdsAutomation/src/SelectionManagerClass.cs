@@ -73,5 +73,7 @@ namespace NorreBex.Interop.dsAutomation
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0xa)]
         public extern virtual object GetSelectedObjects([In()] dsSelectionSetType_e SSType, [MarshalAs(UnmanagedType.Struct)] out object EntityTypeLongArray);
+        public virtual extern event _ISelectionManagerEvents_SelectionChangedNotifyEventHandler SelectionChangedNotify;
+        public virtual extern event _ISelectionManagerEvents_SelectionPreNotifyEventHandler SelectionPreNotify;
     }
 }

@@ -16,5 +16,6 @@ namespace NorreBex.Interop.dsAutomation
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(2), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RemoveTemporaryEntity([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch), global::System.Runtime.InteropServices.In] object Entity);
+        public virtual extern event _ITrackerEvents_UpdateNotifyEventHandler UpdateNotify;
     }
 }

@@ -428,5 +428,6 @@ namespace NorreBex.Interop.dsAutomation
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern long GetHWND64();
+        public virtual extern event _ICustomPropertyControlEvents_SizeChangedNotifyEventHandler SizeChangedNotify;
     }
 }
