@@ -46,31 +46,31 @@ namespace PropertyControls
 			switch(combobox.SelectedIndex)
 			{
 				case 0:	// ByBlock
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorByBlock);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_ByBlock);
 					break;
 				case 1:	// ByLayer
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorByLayer);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_ByLayer);
 					break;
 				case 2:	// Red
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorRed);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Red);
 					break;
 				case 3:	// Yellow
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorYellow);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Yellow);
 					break;
 				case 4:	// Green
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorGreen);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Green);
 					break;
 				case 5:	// Cyan
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorCyan);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Cyan);
 					break;
 				case 6:	// Blue
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorBlue);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Blue);
 					break;
 				case 7:	// Magenta
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorMagenta);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Magenta);
 					break;
 				case 8:	// White
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsColorWhite);
+					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_White);
 					break;
 				// The picker opens with the current colour. If the picker does not report a
 				// property change, the previous colour is kept while the box still shows "Specify
@@ -79,7 +79,7 @@ namespace PropertyControls
 					NorreBex.Interop.dsAutomation.ColorPicker	picker = (NorreBex.Interop.dsAutomation.ColorPicker)application.CreateColorPicker(false, true);
 					picker.SetColor(m_color);
 					NorreBex.Interop.dsAutomation.dsExecuteDlgResult_e	result = picker.Execute();
-					if(result == NorreBex.Interop.dsAutomation.dsExecuteDlgResult_e.dsChangeProperty)
+					if(result == NorreBex.Interop.dsAutomation.dsExecuteDlgResult_e.dsExecuteDlgResult_Accepted)
 						m_color = (NorreBex.Interop.dsAutomation.Color)picker.GetColor();
 					break;
 			}

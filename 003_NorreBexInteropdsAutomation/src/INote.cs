@@ -12,6 +12,14 @@ namespace NorreBex.Interop.dsAutomation
     [ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A56B8093-FB82-4A28-8ED1-B6D21ED60C43")]
     public interface INote
     {
+        [DispId(1)]
+        Color Color { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2)]
+        string LineStyle { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(3)]
+        dsLineWeight_e LineWeight { get; set; }
+        [DispId(4)]
+        string TextStyle { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
         /// The flag chooses between adding the note to the selection and removing it from it; the
         /// bool result reports the outcome.

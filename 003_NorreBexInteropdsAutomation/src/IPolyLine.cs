@@ -12,6 +12,12 @@ namespace NorreBex.Interop.dsAutomation
     [ComImport, Guid("1A4EF29B-1246-4430-953C-79F8E2A99B53"), TypeLibType((short) 0x10c0)]
     public interface IPolyLine
     {
+        [DispId(1)]
+        Color Color { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2)]
+        string LineStyle { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(3)]
+        dsLineWeight_e LineWeight { get; set; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         bool Select([In] bool SelectFlag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]

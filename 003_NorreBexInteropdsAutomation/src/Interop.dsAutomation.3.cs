@@ -350,6 +350,14 @@ namespace NorreBex.Interop.dsAutomation
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("2EB36550-559D-444A-92B6-86482D1AD8A3")]
     public class NoteClass : INote, Note {
+        [DispId(1)]
+        public virtual extern Color Color { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2)]
+        public virtual extern string LineStyle { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(3)]
+        public virtual extern dsLineWeight_e LineWeight { get; set; }
+        [DispId(4)]
+        public virtual extern string TextStyle { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
         
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -344,6 +344,8 @@ namespace NorreBex.Interop.dsAutomation
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
     public interface ILineStyle
     {
+        [DispId(1)]
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         void Activate();
         

@@ -106,6 +106,8 @@ namespace NorreBex.Interop.dsAutomation
     [ComImport, Guid("F202F5BB-F104-4D08-A111-448291CB65DA"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     public interface ITextStyle
     {
+        [DispId(1)]
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
         /// Charset and PitchAndFamily are passed through as raw integers; this binding applies no
         /// range check to them.

@@ -159,6 +159,8 @@ namespace NorreBex.Interop.dsAutomation {
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("B84D8122-92C5-4670-89FA-5EB20ECC210C")]
     public class LineStyleClass : NorreBex.Interop.dsAutomation.ILineStyle, NorreBex.Interop.dsAutomation.LineStyle {
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern string Name { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
         /// <summary>
         /// Activating a style makes it the one GetActiveLineStyle on the manager returns.
         /// </summary>

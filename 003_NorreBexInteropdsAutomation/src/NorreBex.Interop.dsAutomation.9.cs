@@ -128,6 +128,12 @@ namespace NorreBex.Interop.dsAutomation {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class PolyLineClass : IPolyLine, PolyLine {
+        [DispId(1)]
+        public virtual extern Color Color { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2)]
+        public virtual extern string LineStyle { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(3)]
+        public virtual extern dsLineWeight_e LineWeight { get; set; }
         
         [DispId(6)]
         public virtual extern bool Select([In()] bool SelectFlag);

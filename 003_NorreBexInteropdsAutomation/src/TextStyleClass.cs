@@ -13,6 +13,8 @@ namespace NorreBex.Interop.dsAutomation
     [ComImport]
     public class TextStyleClass : ITextStyle, TextStyle
     {
+        [DispId(1)]
+        public virtual extern string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(2)]
         public virtual extern dsCreateObjectResult_e Rename([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
