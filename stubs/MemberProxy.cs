@@ -1,6 +1,7 @@
 // Part of the stand-ins in stubs/: answers the calls made on an interface by member name, so that a
 // stand-in host implements only the members that the project calls on its large interfaces.
 using System;
+using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 
@@ -11,20 +12,44 @@ namespace NorreBex.Stubs
 	/// and arguments. Property getters and setters come as get_X and set_X, events as add_X and
 	/// remove_X. A handler throws NotImplementedException for a member that it does not answer.
 	/// </summary>
-	public class MemberProxy : RealProxy
+	public class MemberProxy : RealProxy, IRemotingTypeInfo
 	{
 		public delegate object Handler(string member, object[] args);
 
 		private readonly Handler m_handler;
+		private readonly Type[] m_also;
+		private readonly object m_tag;
 
-		private MemberProxy(Type type, Handler handler) : base(type)
+		private MemberProxy(Type type, Handler handler, object tag, Type[] also) : base(type)
 		{
 			m_handler = handler;
+			m_tag = tag;
+			m_also = also;
 		}
 
-		public static T Create<T>(Handler handler)
+		/// <summary>
+		/// A proxy for T whose calls go to handler. It can also be cast to the interfaces in also, and
+		/// TagOf gives back tag, the stand-in's own object behind it.
+		/// </summary>
+		public static T Create<T>(Handler handler, object tag = null, params Type[] also)
 		{
-			return (T)new MemberProxy(typeof(T), handler).GetTransparentProxy();
+			return (T)new MemberProxy(typeof(T), handler, tag, also).GetTransparentProxy();
+		}
+
+		public static object TagOf(object proxy)
+		{
+			return ((MemberProxy)RemotingServices.GetRealProxy(proxy)).m_tag;
+		}
+
+		public string TypeName
+		{
+			get { return GetProxiedType().FullName; }
+			set { }
+		}
+
+		public bool CanCastTo(Type type, object o)
+		{
+			return type.IsAssignableFrom(GetProxiedType()) || Array.Exists(m_also, t => type.IsAssignableFrom(t));
 		}
 
 		public override IMessage Invoke(IMessage msg)

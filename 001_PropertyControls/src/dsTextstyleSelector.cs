@@ -41,7 +41,7 @@ namespace PropertyControls
 
         public string getTextstyle()
         {
-            return combobox.SelectedText;
+            return combobox.SelectedItem as string;
         }
     }
 }
