@@ -92,6 +92,21 @@ namespace NorreBex.Tests
 		}
 
 		[Fact]
+		public void ProjectFinishedGeneratingWithNoInstallTellsTheUserAndAddsNoReference()
+		{
+			List<string> added = new List<string>();
+			string told = null;
+			Modal.WhenShown(f => true, f =>
+			{
+				told = f.Text;
+				Modal.Click(f, "OK");
+			});
+			new NorreBexAddinWizard.NorreBexAddinWizard().ProjectFinishedGenerating(Program.CreateProject(added.Add));
+			Assert.Equal("DS template", told);
+			Assert.Empty(added);
+		}
+
+		[Fact]
 		public void RunFinishedWritesTheRegistrationFileOfTheProject()
 		{
 			RegisterClsid(Install());
