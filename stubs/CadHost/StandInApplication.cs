@@ -35,7 +35,7 @@ namespace NorreBex.Stubs.CadHost
 
 		public class HostUserCommand
 		{
-			public string ApiUuid, Id, Name, CommandString, Description;
+			public string ApiUuid, Id, CommandString;
 		}
 
 		/// <summary>A colour by name (ByBlock, ByLayer, Red ...) or by RGB.</summary>
@@ -130,7 +130,7 @@ namespace NorreBex.Stubs.CadHost
 					a[2] = dsCreateCommandError_e.dsCreateCommand_Succeeded;
 					return command.Proxy;
 				case "CreateUserCommand":
-					HostUserCommand user = new HostUserCommand { ApiUuid = (string)a[0], Id = Guid.NewGuid().ToString("B"), Name = (string)a[1], CommandString = (string)a[2], Description = (string)a[3] };
+					HostUserCommand user = new HostUserCommand { ApiUuid = (string)a[0], Id = Guid.NewGuid().ToString("B"), CommandString = (string)a[2] };
 					UserCommands.Add(user);
 					a[7] = dsCreateCommandError_e.dsCreateCommand_Succeeded;
 					return MemberProxy.Create<UserCommand>((m, args) => Get(m, "GetID", user.Id), user);
