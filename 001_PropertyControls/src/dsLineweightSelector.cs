@@ -35,7 +35,7 @@ namespace PropertyControls
 			combobox.Items.Add("0.30");
 			combobox.Items.Add("0.35");
 			combobox.Items.Add("0.40");
-			combobox.Items.Add("0.5 0");
+			combobox.Items.Add("0.50");
 			combobox.Items.Add("0.53");
 			combobox.Items.Add("0.60");
 			combobox.Items.Add("0.70");
@@ -45,8 +45,8 @@ namespace PropertyControls
 			combobox.Items.Add("1.06");
 			combobox.Items.Add("1.20");
 			combobox.Items.Add("1.40");
-			combobox.Items.Add("1.4 1");
-			combobox.Items.Add("1.4 2");
+			combobox.Items.Add("1.41");
+			combobox.Items.Add("1.42");
 			combobox.Items.Add("2.00");
 			combobox.Items.Add("4.00");
 			combobox.Items.Add("5.00");
