@@ -42,10 +42,10 @@ namespace NorreBex.Tests
 			return Path.Combine(m_root, "NorreBex", "Bin").Replace('/', '\\') + @"\";
 		}
 
-		void RegisterClsid(string bin)
+		void RegisterClsid(string bin, string localServer = "\"{0}NorreBex.exe\"")
 		{
 			SetKey(@"HKEY_CLASSES_ROOT\NorreBex.Application\CLSID", "{6E1B5C2A-2C1B-4E3D-9A57-3B6F0C2D8E11}");
-			SetKey(@"HKEY_CLASSES_ROOT\CLSID\{6E1B5C2A-2C1B-4E3D-9A57-3B6F0C2D8E11}\LocalServer32", "\"" + bin + "NorreBex.exe\"");
+			SetKey(@"HKEY_CLASSES_ROOT\CLSID\{6E1B5C2A-2C1B-4E3D-9A57-3B6F0C2D8E11}\LocalServer32", string.Format(localServer, bin));
 		}
 
 		static Dictionary<string, string> Replacements(string name, string guid)
@@ -53,11 +53,13 @@ namespace NorreBex.Tests
 			return new Dictionary<string, string> { { "$safeprojectname$", name }, { "$guid1$", guid } };
 		}
 
-		[Fact]
-		public void RunStartedFillsTheExeOfTheInstallRegisteredUnderTheClsid()
+		[Theory]
+		[InlineData("\"{0}NorreBex.exe\"")]
+		[InlineData("{0}NorreBex.exe")]
+		public void RunStartedFillsTheExeOfTheInstallRegisteredUnderTheClsid(string localServer)
 		{
 			string bin = Install();
-			RegisterClsid(bin);
+			RegisterClsid(bin, localServer);
 			Dictionary<string, string> replacements = Replacements("Addin", "{1}");
 			new NorreBexAddinWizard.NorreBexAddinWizard().RunStarted(null, replacements, WizardRunKind.AsNewProject, new object[0]);
 			Assert.Equal(bin + "NorreBex.exe", replacements["$dsExe$"]);

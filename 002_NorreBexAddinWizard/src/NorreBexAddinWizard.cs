@@ -200,10 +200,10 @@ namespace NorreBexAddinWizard
 				Path = value.ToString();
 				int lastIstance = Path.LastIndexOf("\"");
 				int firstIstance = Path.IndexOf("\"");
-				// The length lastIstance - 1 is the quoted text only when the quote is the first
-				// character, e.g. "\"C:\D\app.exe\" /x" gives Substring(1, 12). Without quotes the
-				// length is negative and Substring throws.
-				Path = Path.Substring(firstIstance + 1, lastIstance - 1);
+				// Takes the text between the first and last quote, e.g. "\"C:\D\app.exe\" /x" gives
+				// Substring(1, 12). Without a pair of quotes the value is used as it is.
+				if (firstIstance >= 0 && lastIstance > firstIstance)
+					Path = Path.Substring(firstIstance + 1, lastIstance - firstIstance - 1);
 
 				if (System.IO.File.Exists(Path.ToString()))
 					pathstate = PathState.dsPathFound;
