@@ -1096,13 +1096,37 @@ namespace NorreBex
         }
 
         /// <summary>
-        /// Runs Finalize directly, then tells the runtime not to run it again. This way the work in
-        /// Finalize happens once, at a time the caller chooses.
+        /// Unadvises every sink and releases the connection point, then tells the runtime not to
+        /// finalize this object. This way the cleanup happens once, at a time the caller chooses.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             System.GC.SuppressFinalize(this);
+        }
+
+        private void ReleaseConnection()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                    return;
+
+                int cnt = this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < cnt; i++)
+                {
+                    _IDocumentEvents_SinkHelper tmpSinkHelper = (_IDocumentEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                    this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
     }
 
