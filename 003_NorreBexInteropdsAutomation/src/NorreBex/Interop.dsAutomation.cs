@@ -152,10 +152,26 @@ namespace NorreBex {
         }
         
         public void Dispose() {
-            // Calls Finalize directly, then suppresses finalization so the collector does not run
-            // it a second time.
-            this.Finalize();
+            // Releases the connection now, then suppresses finalization so the collector does not
+            // run it later.
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
+        }
+        
+        /// <summary>
+        /// Unadvises every sink and releases the connection point, as the last remove does.
+        /// </summary>
+        private void ReleaseConnection() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (NorreBex._ICustomPropertyControlEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
     
@@ -308,8 +324,24 @@ namespace NorreBex {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
+        }
+        
+        /// <summary>
+        /// Unadvises every sink and releases the connection point, as the last remove does.
+        /// </summary>
+        private void ReleaseConnection() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (NorreBex._ISelectionManagerEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
     
@@ -749,10 +781,26 @@ namespace NorreBex {
         }
         
         public void Dispose() {
-            // Same disposal as the other providers: Finalize runs once here and is then
-            // suppressed.
-            this.Finalize();
+            // Same disposal as the other providers: the connection is released once here and
+            // finalization is suppressed.
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
+        }
+        
+        /// <summary>
+        /// Unadvises every sink and releases the connection point, as the last remove does.
+        /// </summary>
+        private void ReleaseConnection() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (NorreBex._IApplicationEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 }
