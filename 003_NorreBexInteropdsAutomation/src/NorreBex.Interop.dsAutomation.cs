@@ -823,11 +823,11 @@ namespace NorreBex.Interop.dsAutomation {
         }
 
         /// <summary>
-        /// Runs Finalize now, then tells the GC to skip finalization for this object so that it
-        /// does not run a second time.
+        /// Releases the connection now, then tells the GC to skip finalization for this object,
+        /// as nothing is left for it to do.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -88,7 +88,7 @@ namespace NorreBex.Interop.dsAutomation
         }
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             GC.SuppressFinalize(this);
         }
 

@@ -135,7 +135,7 @@ namespace NorreBex.Interop.dsAutomation
         /// Called by Dispose: unadvises every sink that is still advised and releases the
         /// connection point.
         /// </summary>
-        private void Finalize()
+        private void ReleaseConnection()
         {
             lock (this)
             {

@@ -1738,11 +1738,11 @@ namespace NorreBex.Interop.dsAutomation
     
         public void Dispose()
         {
-            // Finalize is called directly here, so its cleanup runs at the moment Dispose is
-            // called instead of waiting for collection.
-            Finalize();
-            // The cleanup has already run, so this stops the runtime from running Finalize a
-            // second time when the object is collected.
+            // The connection is released at the moment Dispose is called instead of waiting for
+            // collection.
+            ReleaseConnection();
+            // The cleanup has already run, so the runtime need not finalize this object when it
+            // is collected.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -86,7 +86,7 @@ namespace NorreBex.Interop.dsAutomation
         }
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             GC.SuppressFinalize(this);
         }
 

@@ -141,7 +141,7 @@ namespace NorreBex.Interop.dsAutomation
         }
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             GC.SuppressFinalize(this);
         }
 
