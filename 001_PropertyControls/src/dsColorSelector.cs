@@ -46,41 +46,41 @@ namespace PropertyControls
 			switch(combobox.SelectedIndex)
 			{
 				case 0:	// ByBlock
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_ByBlock);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_ByBlock);
 					break;
 				case 1:	// ByLayer
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_ByLayer);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_ByLayer);
 					break;
 				case 2:	// Red
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Red);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Red);
 					break;
 				case 3:	// Yellow
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Yellow);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Yellow);
 					break;
 				case 4:	// Green
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Green);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Green);
 					break;
 				case 5:	// Cyan
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Cyan);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Cyan);
 					break;
 				case 6:	// Blue
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Blue);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Blue);
 					break;
 				case 7:	// Magenta
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Magenta);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_Magenta);
 					break;
 				case 8:	// White
-					m_color = (NorreBex.Interop.dsAutomation.Color)application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_White);
+					m_color = application.GetNamedColor(NorreBex.Interop.dsAutomation.dsNamedColor_e.dsNamedColor_White);
 					break;
 				// The picker opens with the current colour. If the picker does not report a
 				// property change, the previous colour is kept while the box still shows "Specify
 				// Color...".
 				case 9:	// specify color...
-					NorreBex.Interop.dsAutomation.ColorPicker	picker = (NorreBex.Interop.dsAutomation.ColorPicker)application.CreateColorPicker(false, true);
+					NorreBex.Interop.dsAutomation.ColorPicker	picker = application.CreateColorPicker(false, true);
 					picker.SetColor(m_color);
 					NorreBex.Interop.dsAutomation.dsExecuteDlgResult_e	result = picker.Execute();
 					if(result == NorreBex.Interop.dsAutomation.dsExecuteDlgResult_e.dsExecuteDlgResult_Accepted)
-						m_color = (NorreBex.Interop.dsAutomation.Color)picker.GetColor();
+						m_color = picker.GetColor();
 					break;
 			}
 		}

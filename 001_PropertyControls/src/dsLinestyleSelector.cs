@@ -28,7 +28,7 @@ namespace PropertyControls
 			combobox.SelectedIndexChanged -= new System.EventHandler(this.select);
 			combobox.Items.Clear();
 			
-			NorreBex.Interop.dsAutomation.Document doc = (NorreBex.Interop.dsAutomation.Document)application.GetActiveDocument();
+			NorreBex.Interop.dsAutomation.Document doc = application.GetActiveDocument();
 			// Without an active document the handler is left detached, so later selections change
 			// nothing.
 			if(doc==null) return;

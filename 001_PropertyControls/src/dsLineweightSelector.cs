@@ -20,7 +20,7 @@ namespace PropertyControls
 			
 			combobox.Items.Clear();
 			
-			NorreBex.Interop.dsAutomation.Document	doc = (NorreBex.Interop.dsAutomation.Document)application.GetActiveDocument();
+			NorreBex.Interop.dsAutomation.Document	doc = application.GetActiveDocument();
 			if(doc==null) return;
 			// Item 0 is the document's default weight, and it is selected first. Every entry is
 			// passed on as its text, not as a number.

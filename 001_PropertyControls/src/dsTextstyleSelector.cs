@@ -24,7 +24,7 @@ namespace PropertyControls
             // Stays 0 when no style matches the active one, so the first style is selected.
             int selectedIndex = 0;
             TextStyle activeTextStyle = styleManager.GetActiveTextStyle();
-            object[] textStyles = (object[])(object)styleManager.GetTextStyles();
+            object[] textStyles = (object[])styleManager.GetTextStyles();
             for(int i=0;i<textStyles.Length; i++)
             {
                 TextStyle style = (TextStyle)textStyles[i];
