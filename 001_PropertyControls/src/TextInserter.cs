@@ -63,16 +63,12 @@ namespace PropertyControls
 			// text "0,0,0" and "10,2,0".
 			px=py=pz=0; qx=10; qy=2; qz=0;
 			
-			string		p1str = ed_p1.Text;
-			string[]	p1;
-			p1 = p1str.Split(',');
+			string[]	p1 = ed_p1.Text.Split(',');
 			if(p1.Length>0) px = Double.Parse(p1[0]);
 			if(p1.Length>1) py = Double.Parse(p1[1]);
 			if(p1.Length>2) pz = Double.Parse(p1[2]);
 			
-			string		p2str = ed_p2.Text;
-			string[]	p2;
-			p2 = p2str.Split(',');
+			string[]	p2 = ed_p2.Text.Split(',');
 			if(p2.Length>0) qx = Double.Parse(p2[0]);
 			if(p2.Length>1) qy = Double.Parse(p2[1]);
 			if(p2.Length>2) qz = Double.Parse(p2[2]);
