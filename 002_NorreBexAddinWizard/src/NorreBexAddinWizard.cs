@@ -40,7 +40,7 @@ namespace NorreBexAddinWizard
 		//KEY_QUERY_VALUE       ( 0x0001 )      
 		public static int KEY_READ = 0x20019;
 
-		#region REGISTER MANDPULATION METHODS ARE HERE
+		#region REGISTRY MANIPULATION METHODS ARE HERE
 
 		[DllImport("advapi32.dll", SetLastError = true)]
 		static extern int RegDisableReflectionKey(IntPtr hBase);
@@ -198,14 +198,14 @@ namespace NorreBexAddinWizard
 				RegCloseKey(keyAddr);
 				keyAddr = UIntPtr.Zero;
 				Path = value.ToString();
-				int lastIstance = Path.LastIndexOf("\"");
-				int firstIstance = Path.IndexOf("\"");
+				int lastQuote = Path.LastIndexOf("\"");
+				int firstQuote = Path.IndexOf("\"");
 				// Takes the text between the first and last quote, e.g. "\"C:\D\app.exe\" /x" gives
 				// Substring(1, 12). Without a pair of quotes the value is used as it is.
-				if (firstIstance >= 0 && lastIstance > firstIstance)
-					Path = Path.Substring(firstIstance + 1, lastIstance - firstIstance - 1);
+				if (firstQuote >= 0 && lastQuote > firstQuote)
+					Path = Path.Substring(firstQuote + 1, lastQuote - firstQuote - 1);
 
-				if (System.IO.File.Exists(Path.ToString()))
+				if (System.IO.File.Exists(Path))
 					pathstate = PathState.dsPathFound;
 
 			}
